@@ -228,6 +228,83 @@ namespace LorlaTo
 			}
 			
 		}
+		private void updateCarFile(string carFile, string gdbCode, Hashtable trackList) {
+			// Latin-1 reads and writes every byte as it was, and splitting on '\n' alone keeps
+			// each line's ending.
+			Encoding latin1=Encoding.GetEncoding(28591);
+			string[] lines=File.ReadAllText(carFile, latin1).Split('\n');
+			for(int i=0; i<lines.Length; ++i) {
+				string line=lines[i];
+				// The same test as checkCarFile. Example: Classes="GT" becomes Classes="GT , CODE".
+				if(line.ToUpper().StartsWith("CLASSES")) {
+					int start=line.IndexOf('"');
+					int end=line.LastIndexOf('"');
+					if(end>start) {
+						bool listed=false;
+						string[] codes=line.Substring(start+1, end-start-1).Split(',');
+						for(int j=0; j<codes.Length; ++j) {
+							if(codes[j].Trim()==gdbCode) {
+								listed=true;
+							}
+						}
+						if(listed==false) {
+							lines[i]=line.Substring(0, end)+" , "+gdbCode+line.Substring(end);
+						}
+					}
+				}
+			}
+			File.WriteAllText(carFile, String.Join("\n", lines), latin1);
+		}
+		
+		private void generateGDB(ArrayList tracks, string gdbCode) {
+			string installDir=this.readRegistry();
+			// The season file lies in GameData beside the icon that copyFile writes.
+			string gdbFile=installDir+@"\GameData\"+gdbCode+".gdb";
+			using (StreamWriter SW = new StreamWriter(gdbFile, false)) {
+				SW.WriteLine(gdbCode);
+				SW.WriteLine("{");
+				SW.WriteLine("  SeasonName = "+textBox1.Text);
+				SW.WriteLine("  SceneOrder");
+				SW.WriteLine("  {");
+				for(int i=0; i<tracks.Count; ++i) {
+					SW.WriteLine("    "+tracks[i]);
+				}
+				SW.WriteLine("  }");
+				writeSession(SW, "Practice1", prac1day, prac1hour, prac1minute, prac1duration, "Duration");
+				writeSession(SW, "Practice2", prac2day, prac2hour, prac2minute, prac2duration, "Duration");
+				writeSession(SW, "Qualify1", qual1day, qual1hour, qual1minute, qual1duration, "Duration");
+				SW.WriteLine("  Qualify1Laps = "+qual1laps.Value);
+				writeSession(SW, "Qualify2", qual2day, qual2hour, qual2minute, qual2duration, "Duration");
+				SW.WriteLine("  Qualify2Laps = "+qual2laps.Value);
+				writeSession(SW, "Warmup", warmupday, warmuphour, warmupminute, warmupduration, "Duration");
+				writeSession(SW, "Race", raceday, racehour, raceminute, raceduration, "Time");
+				SW.WriteLine("  RaceTimeScaled = "+racetimescaled.Value);
+				SW.WriteLine("  RaceLaps = "+racelaps.Value);
+				SW.WriteLine("  RacePitSpeed = "+racePitSpeed.Value);
+				SW.WriteLine("  PracticePitSpeed = "+pracPitSpeed.Value);
+				SW.WriteLine("  SeasonScoringInfo");
+				SW.WriteLine("  {");
+				SW.WriteLine("    FirstPlace = "+firstPlacePoints.Value);
+				SW.WriteLine("    SecondPlace = "+secondPlacePoints.Value);
+				SW.WriteLine("    ThirdPlace = "+thirdPlacePoints.Value);
+				SW.WriteLine("    FourthPlace = "+fourthPlacePoints.Value);
+				SW.WriteLine("    FifthPlace = "+fifthPlacePoints.Value);
+				SW.WriteLine("    SixthPlace = "+sixthPlacePoints.Value);
+				SW.WriteLine("    SeventhPlace = "+seventhPlacePoints.Value);
+				SW.WriteLine("    EighthPlace = "+eighthPlacePoints.Value);
+				SW.WriteLine("  }");
+				SW.WriteLine("}");
+			}
+		}
+		
+		private void writeSession(StreamWriter SW, string session, ComboBox day, NumericUpDown hour,
+			NumericUpDown minute, NumericUpDown duration, string durationKey) {
+			// Start time as H:MM. Example: 11 and 0 give 11:00.
+			SW.WriteLine("  "+session+"Day = "+day.Text);
+			SW.WriteLine("  "+session+"Start = "+hour.Value+":"+minute.Value.ToString("00"));
+			SW.WriteLine("  "+session+durationKey+" = "+duration.Value);
+		}
+		
 		public void editCarFile(string fullPath ) {
 			
 		}
@@ -299,6 +376,12 @@ namespace LorlaTo
 			}
 			return carList;
 			
+		}
+		
+		private void printHashtable(Hashtable carList) {
+			foreach(DictionaryEntry car in carList) {
+				System.Console.WriteLine(car.Key+" = "+car.Value);
+			}
 		}
 		
 		private void addTracks(ArrayList trackList) {
@@ -482,10 +565,10 @@ namespace LorlaTo
 				// Only car files with a line starting with "CLASSES" are kept. On any failure the
 				// method returns null, which callers use without a check.
 				for(int i=0; i<fa.Length; ++i) {
-					string fullpath=s+fa[i];
+					string fullpath=s+fa[i].Name;
 					bool check=checkCarFile(fullpath);
 					if(check==temp) {
-						al.Add(fa[i]);
+						al.Add(fa[i].Name);
 					}
 				}
 				ArrayList klasse=new ArrayList(al);
@@ -2439,13 +2522,12 @@ namespace LorlaTo
 					failed=false;
 				}
 			}
-			// The trimmed code tags car files and names the icon, while generateGDB gets the raw
-			// text box value.
+			// The trimmed code tags car files, names the season file and names the icon.
 			carCode2=carCode.Trim();
 			if(failed==true) {
 				// Car files are tagged first, then the season is written, then the icon is copied.
 				this.touchCarFiles2(isChecked, carCode2, carList);
-				this.generateGDB(isChecked2, textBox2.Text);
+				this.generateGDB(isChecked2, carCode2);
 				copyFile(photoPath, carCode2);
 			}
 		}
