@@ -2582,10 +2582,12 @@ namespace LorlaTo
 
 		private void button4_Click(object sender, System.EventArgs e)
 		{
-			// This calls moveTrackDown, and it also accepts the last entry, where the reorder
-			// reaches past the end of the list.
-			if(this.addedTracks.SelectedIndex>0 && this.addedTracks.SelectedIndex<this.addedTracks.Items.Count) {
-				this.moveTrackDown();
+			// Moves the selected added track back to the tracks not added, as addNonTrack does
+			// the other way.
+			if(this.addedTracks.SelectedIndex>-1) {
+				string temp=this.addedTracks.SelectedItem.ToString();
+				this.nonaddedTracks.Items.Add(temp);
+				this.addedTracks.Items.Remove(temp);
 			}
 		}
 
