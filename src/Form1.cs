@@ -563,7 +563,7 @@ namespace LorlaTo
 				FileInfo[] fa=new DirectoryInfo(subdir).GetFiles("*.car");
 				ArrayList al=new ArrayList();
 				// Only car files with a line starting with "CLASSES" are kept. On any failure the
-				// method returns null, which callers use without a check.
+				// method returns an empty list.
 				for(int i=0; i<fa.Length; ++i) {
 					string fullpath=s+fa[i].Name;
 					bool check=checkCarFile(fullpath);
@@ -577,7 +577,7 @@ namespace LorlaTo
 			{
 				Console.WriteLine("The prosess failed : "+ e);
 			}
-			return null;
+			return new ArrayList();
 		}
 		
 		private bool checkCarFile(string filepath) {
@@ -632,8 +632,8 @@ namespace LorlaTo
 				string teamPath=installDir+@"\GameData\Locations\";
 				DirectoryInfo tracks=new DirectoryInfo(teamPath);
 				try{
-					// Returns null when the install folder or Locations folder is missing or the
-					// listing fails.
+					// Returns an empty list when the install folder or Locations folder is missing
+					// or the listing fails.
 					if(tracks.Exists) {
 						ArrayList teams=new ArrayList(tracks.GetDirectories());
 						ArrayList teams2=new ArrayList();
@@ -675,7 +675,7 @@ namespace LorlaTo
 					Console.WriteLine("The process failed: {0}", e);
 				}
 			}
-			return null;
+			return new ArrayList();
 		}
 		
 		private ArrayList getCarDirs(string instDir) {
@@ -685,8 +685,7 @@ namespace LorlaTo
 
 			DirectoryInfo di=new DirectoryInfo(instDir);
 			try{
-				// Returns null when the folder does not exist, so callers that loop over the
-				// result need it to exist.
+				// Returns an empty list when the folder does not exist or the listing fails.
 				if(di.Exists) {
 					ArrayList teams=new ArrayList(di.GetDirectories());
 					ArrayList teams2=new ArrayList();
@@ -700,7 +699,7 @@ namespace LorlaTo
 			} catch(Exception e) {
 				Console.WriteLine("The process failed: {0}", e);
 			}
-			return null;
+			return new ArrayList();
 
 		}
 		
@@ -2662,8 +2661,8 @@ namespace LorlaTo
 			openFileDialog1.RestoreDirectory = true;
 			openFileDialog1.ShowDialog();
 			// FileName was cleared before the dialog, so on cancel it stays empty and the text box
-			// is cleared.
-			if(openFileDialog1.FileName!=null) {
+			// keeps the icon chosen before.
+			if(openFileDialog1.FileName!="") {
 				this.textBox3.Text=openFileDialog1.FileName;
 			}
 		}

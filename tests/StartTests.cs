@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -35,6 +36,20 @@ namespace LorlaTo.Tests
 					Sample.Items(form, "nonaddedTracks").OrderBy(track => track));
 				Assert.Empty(Sample.Items(form, "addedTracks"));
 				Assert.StartsWith("installed in " + install + "\n", Sample.Find<RichTextBox>(form, "richTextBox1").Text);
+			}
+		}
+
+		[Fact]
+		public void OpensWithTheRestWhenTheLocationsOrAClassFolderIsMissing() {
+			string install = Sample.FreshInstall();
+			Directory.Delete(Path.Combine(install, "GameData/Locations"), true);
+			Directory.Delete(Path.Combine(install, "GameData/Teams/24H"), true);
+			using (Form1 form = Sample.Open()) {
+				TreeNode all = Sample.Find<TreeView>(form, "treeView1").Nodes[0];
+				Assert.Equal(4, Cars(all.Nodes[0]).Length);
+				Assert.Equal(3, Cars(all.Nodes[1]).Length);
+				Assert.Empty(all.Nodes[2].Nodes);
+				Assert.Empty(Sample.Items(form, "nonaddedTracks"));
 			}
 		}
 
