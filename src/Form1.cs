@@ -366,9 +366,8 @@ namespace LorlaTo
 					teamname.cars=carFiles;
 					for(i=0; i<carFiles.Count; ++i) {
 						carFilesProj=teamFiles+teamname.cars[i];
-						// Hashtable.Add throws on a duplicate key, so two teams holding a car file
-						// of the same name would stop the whole scan.
-						carList.Add(teamname.cars[i],carFilesProj);
+						// Two teams may hold a car file of the same name; the later path is kept.
+						carList[teamname.cars[i]]=carFilesProj;
 					}
 					modelname.teams.Add(teamname);
 				}

@@ -40,13 +40,16 @@ namespace LorlaTo.Tests
 		}
 
 		[Fact]
-		public void OpensWithTheRestWhenTheLocationsOrAClassFolderIsMissing() {
+		public void OpensWithAMissingFolderOrACarFileNameInTwoTeams() {
 			string install = Sample.FreshInstall();
 			Directory.Delete(Path.Combine(install, "GameData/Locations"), true);
 			Directory.Delete(Path.Combine(install, "GameData/Teams/24H"), true);
+			File.Copy(Path.Combine(install, "GameData/Teams/GT/Vanta_V12/Blue_Arrow/vanta_blue_1.car"),
+				Path.Combine(install, "GameData/Teams/GT/Kestrel/Kestrel_Works/vanta_blue_1.car"));
 			using (Form1 form = Sample.Open()) {
 				TreeNode all = Sample.Find<TreeView>(form, "treeView1").Nodes[0];
-				Assert.Equal(4, Cars(all.Nodes[0]).Length);
+				Assert.Contains("Kestrel/Kestrel_Works/vanta_blue_1.car", Cars(all.Nodes[0]));
+				Assert.Equal(5, Cars(all.Nodes[0]).Length);
 				Assert.Equal(3, Cars(all.Nodes[1]).Length);
 				Assert.Empty(all.Nodes[2].Nodes);
 				Assert.Empty(Sample.Items(form, "nonaddedTracks"));
