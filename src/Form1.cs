@@ -820,16 +820,16 @@ namespace LorlaTo
 			// Default session schedule: the values here only seed the controls and must stay
 			// within each control's Maximum, or setting Value throws.
 			int hour=11;
-			int hourp2=0;
-			int hourp3=15;
+			int minute=0;
+			int prachour2=15;
 			int laps=999;
 			int qualhour2=13;
-			int racehour2=9;
+			int hourwarmup=9;
 			int prac1slut=180;
 			int prac2slut=180;
 			int quald=45;
 			int quald2=45;
-			int raced=45;
+			int warmupd=45;
 			int racelapcount=120;
 			int donepoints=10;
 			int donepoints2=8;
@@ -840,10 +840,8 @@ namespace LorlaTo
 			int donepoints7=2;
 			int donepoints8=1;
 			
-			decimal ppsrace= 60;
-			racePitSpeed.Value=ppsrace;
-			decimal ppsprac=60;
-			pracPitSpeed.Value=ppsprac;
+			racePitSpeed.Value=60;
+			pracPitSpeed.Value=60;
 			
 			prac1day.SelectedItem="Friday";
 			prac2day.SelectedItem="Friday";
@@ -852,74 +850,44 @@ namespace LorlaTo
 			warmupday.SelectedItem="Sunday";
 			raceday.SelectedItem="Sunday";
 			
-			decimal hpra1=hour;
-			prac1hour.Value=hpra1;
-			decimal mpra1=0;
-			prac1minute.Value=mpra1;
+			prac1hour.Value=hour;
+			prac1minute.Value=minute;
 			
-			decimal hpra2=hourp3;
-			prac2hour.Value=hpra2;
-			decimal mpra2=hourp2;
-			prac2minute.Value=mpra2;
+			prac2hour.Value=prachour2;
+			prac2minute.Value=minute;
 			
-			decimal hqua1=hour;
-			qual1hour.Value=hqua1;
-			decimal mqua1=0;
-			qual1minute.Value=mqua1;
-			decimal lqua1=laps;
+			qual1hour.Value=hour;
+			qual1minute.Value=minute;
 			// 999 is the Maximum set for the lap controls, so it is the largest value they accept.
-			qual1laps.Value=lqua1;
+			qual1laps.Value=laps;
 			
-			decimal hqua2=qualhour2;
-			qual2hour.Value=hqua2;
-			decimal mqua2=hourp2;
-			qual2minute.Value=mqua2;
-			decimal lqua2=laps;
-			qual2laps.Value=lqua2;
+			qual2hour.Value=qualhour2;
+			qual2minute.Value=minute;
+			qual2laps.Value=laps;
 			
-			decimal whra=racehour2;
-			warmuphour.Value=whra;
-			decimal wmin=hourp2;
-			warmupminute.Value=wmin;
+			warmuphour.Value=hourwarmup;
+			warmupminute.Value=minute;
 			
-			decimal hrace=hour;
-			racehour.Value=hrace;
-			decimal mrace=hourp2;
-			raceminute.Value=mrace;
+			racehour.Value=hour;
+			raceminute.Value=minute;
 			
-			decimal dpra1=prac1slut;
-			prac1duration.Value=dpra1;
-			decimal dpra2=prac2slut;
-			prac2duration.Value=dpra2;
-			decimal dqua1=quald;
-			qual1duration.Value=dqua1;
-			decimal dqua2=quald2;
-			qual2duration.Value=dqua2;
-			decimal waup1=raced;
-			warmupduration.Value=waup1;
-			decimal draced=prac1slut;
-			raceduration.Value=draced;
-			decimal race1=racelapcount;
-			racelaps.Value=race1;
-			decimal timescal=prac1slut;
-			racetimescaled.Value=timescal;
+			prac1duration.Value=prac1slut;
+			prac2duration.Value=prac2slut;
+			qual1duration.Value=quald;
+			qual2duration.Value=quald2;
+			warmupduration.Value=warmupd;
+			raceduration.Value=prac1slut;
+			racelaps.Value=racelapcount;
+			racetimescaled.Value=prac1slut;
 			
-			decimal firsts=donepoints;
-			firstPlacePoints.Value=firsts;
-			decimal seconds=donepoints2;
-			secondPlacePoints.Value=seconds;
-			decimal thirds=donepoints3;
-			thirdPlacePoints.Value=thirds;
-			decimal fourths=donepoints4;
-			fourthPlacePoints.Value=fourths;
-			decimal fifths=donepoints5;
-			fifthPlacePoints.Value=fifths;
-			decimal sixths=donepoints6;
-			sixthPlacePoints.Value=sixths;
-			decimal sevenths=donepoints7;
-			seventhPlacePoints.Value=sevenths;
-			decimal eighths=donepoints8;
-			eighthPlacePoints.Value=eighths;
+			firstPlacePoints.Value=donepoints;
+			secondPlacePoints.Value=donepoints2;
+			thirdPlacePoints.Value=donepoints3;
+			fourthPlacePoints.Value=donepoints4;
+			fifthPlacePoints.Value=donepoints5;
+			sixthPlacePoints.Value=donepoints6;
+			seventhPlacePoints.Value=donepoints7;
+			eighthPlacePoints.Value=donepoints8;
 		}
 			
 		private void button1_Click(object sender, System.EventArgs e)
