@@ -181,7 +181,6 @@ namespace LorlaTo
 			if(installDir!=null) {
 				ArrayList carDirs;
 				string gtPath=installDir+@"\GameData\Teams\";
-				ArrayList allCars=new ArrayList();
 				carDirs=this.getAllCars(gtPath);
 				this.addNodes2(carDirs);
 				this.addTracks2(this.getTracks());
@@ -309,9 +308,8 @@ namespace LorlaTo
 			
 		}
 		public ArrayList fillKlass(string path) {
-			ArrayList carDirs1=new ArrayList();
+			ArrayList carDirs1;
 			ArrayList carDirs2;
-			ArrayList carFiles;
 			team teamname;
 			model modelname;
 			ArrayList klasse=new ArrayList();
@@ -322,7 +320,6 @@ namespace LorlaTo
 			for(int i=0; i<carDirs1.Count; ++i) {
 				modelname=new model(carDirs1[i].ToString());
 				string modelFiles=path+@"\"+carDirs1[i].ToString()+@"\";
-				carDirs2=new ArrayList();
 				carDirs2=getCarDirs(modelFiles);
 				for(int j=0; j<carDirs2.Count; ++j) {
 					teamname=new team(carDirs2[j].ToString());
@@ -337,16 +334,14 @@ namespace LorlaTo
 		}
 		
 		public Hashtable fillKlass2(string path) {
-			ArrayList allCars=new ArrayList();
-			string gtPath,ngtPath,tfhPath;
-			ArrayList carDirs,carDirs1proj,carDirs2proj;
+			ArrayList carDirs1proj,carDirs2proj;
 			team teamname;
 			int i;
 			ArrayList carFiles;
 			model modelname;
 			ArrayList klasse;
 			Hashtable carList;
-			string carDirProj,carFilesProj;
+			string carFilesProj;
 			klasse=new ArrayList();
 			carList=new Hashtable();
 			
@@ -357,7 +352,6 @@ namespace LorlaTo
 			for(int modelcount=0; modelcount<carDirs1proj.Count; ++modelcount) {
 				modelname=new model(carDirs1proj[modelcount].ToString());
 				string modelFiles=path+@"\"+carDirs1proj[modelcount].ToString()+@"\";
-				carDirs2proj=new ArrayList();
 				carDirs2proj=getCarDirs(modelFiles);
 				for(int classcount=0; classcount<carDirs2proj.Count; ++classcount) {
 					teamname=new team(carDirs2proj[classcount].ToString());
@@ -405,7 +399,6 @@ namespace LorlaTo
 			this.richTextBox1.Text=this.richTextBox1.Text+"\n"+"show";
 		}
 		private void addNodes2(ArrayList allCars) {
-			klasse teamList=new klasse("GT");
 			team team;
 			model model;
 			int i,j,k;
@@ -458,7 +451,6 @@ namespace LorlaTo
 		}
 		
 		private Hashtable getCheckedTracks() {
-			ArrayList addedTracks=new ArrayList();
 			Hashtable whichTracks=new Hashtable();
 			for(int i=0; i<this.addedTracks.Items.Count; ++i) {
 				// Hashtable.Add throws if the same track name appears twice in the added list.
@@ -469,7 +461,6 @@ namespace LorlaTo
 		
 		private ArrayList getCheckedTracks2() {
 			ArrayList addedTracks=new ArrayList();
-			Hashtable whichTracks=new Hashtable();
 			for(int i=0; i<this.addedTracks.Items.Count; ++i) {
 				addedTracks.Add(this.addedTracks.Items[i].ToString());
 				this.richTextBox1.Text=this.richTextBox1.Text+"\n"+addedTracks[i]+"\n";
@@ -482,15 +473,12 @@ namespace LorlaTo
 			
 			
 			ArrayList klasse =new ArrayList();
-			ArrayList team=new ArrayList();
-			ArrayList car=new ArrayList();
 			int i,j,k;
 			i=0;
 			j=0;
 			k=0;
-			int length=this.treeView1.Nodes[0].Nodes[0].Nodes.Count;
 			
-			string installDir,teamname,carFull,diskettkode,diskettname,treename;
+			string installDir,teamname,carFull,treename;
 			// Walks the three fixed class nodes GT, NGT and 24H in that order; the index picks the
 			// class folder below, so the tree must keep this order.
 			for(int modelcount=0; modelcount<3; ++modelcount) {
@@ -553,9 +541,7 @@ namespace LorlaTo
 		}
 		
 		private ArrayList getCarFiles2(string subdir) {
-			bool temp=true;
 			try{
-				String s=subdir;
 				System.Console.WriteLine("s = "+subdir);
 				// subdir must end with a backslash, because each file name is appended to it to
 				// build the path given to checkCarFile.
@@ -564,14 +550,12 @@ namespace LorlaTo
 				// Only car files with a line starting with "CLASSES" are kept. On any failure the
 				// method returns an empty list.
 				for(int i=0; i<fa.Length; ++i) {
-					string fullpath=s+fa[i].Name;
-					bool check=checkCarFile(fullpath);
-					if(check==temp) {
+					string fullpath=subdir+fa[i].Name;
+					if(checkCarFile(fullpath)) {
 						al.Add(fa[i].Name);
 					}
 				}
-				ArrayList klasse=new ArrayList(al);
-				return klasse;
+				return al;
 			} catch(Exception e)
 			{
 				Console.WriteLine("The prosess failed : "+ e);
@@ -588,7 +572,6 @@ namespace LorlaTo
 							if(line==null) {
 								break;
 							}
-							String str2=line;
 							// The test is case-insensitive because the line is upper-cased first;
 							// leading spaces on the line stop a match.
 							if(line.ToUpper().StartsWith("CLASSES")) {
@@ -729,7 +712,6 @@ namespace LorlaTo
 					UTF8Encoding textstr=new UTF8Encoding(true);
 					while(FS.Read(tegnAr,0,tegnAr.Length)>0) {
 						str=textstr.GetString(tegnAr);
-						String str2=str;
 						System.Console.Write(@"s->Substring() = ");
 						System.Console.WriteLine(str.Substring(1,8));
 						if(str.StartsWith("Classes=")) {
@@ -2452,19 +2434,19 @@ namespace LorlaTo
 			// Despite its name, failed stays true while all checks pass and is set false on the
 			// first error, so only one message shows.
 			bool failed=true;
-			string carCode=textBox2.Text.ToString();
+			string carCode=textBox2.Text;
 			if(carCode=="") {
 				MessageBox.Show("You must enter a season code.", "GDB Code Entry Error",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				failed=false;
 			}
-			if(textBox1.Text.ToString()=="" && failed==true) {
+			if(textBox1.Text=="" && failed==true) {
 				MessageBox.Show("You must enter a season name.", "Season Name Entry Error",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				failed=false;
 			}
 			string carCode2;
-			string photoPath=textBox3.Text.ToString();
+			string photoPath=textBox3.Text;
 			if(photoPath=="" && failed==true) {
 				MessageBox.Show("You must choose a season icon.", "Season Icon Selection Error",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
