@@ -179,10 +179,10 @@ namespace LorlaTo
 			this.richTextBox1.Text=("installed in "+installDir)+"\n";
 			// With no registry entry, the car tree and track lists stay empty.
 			if(installDir!=null) {
-				ArrayList carDirs;
-				string gtPath=installDir+@"\GameData\Teams\";
-				carDirs=this.getAllCars(gtPath);
-				this.addNodes2(carDirs);
+				ArrayList allCars;
+				string teamsPath=installDir+@"\GameData\Teams\";
+				allCars=this.getAllCars(teamsPath);
+				this.addNodes2(allCars);
 				this.addTracks2(this.getTracks());
 			}
 		}
@@ -310,39 +310,39 @@ namespace LorlaTo
 		public ArrayList fillKlass(string path) {
 			ArrayList carDirs1;
 			ArrayList carDirs2;
-			team teamname;
-			model modelname;
-			ArrayList klasse=new ArrayList();
+			team team;
+			model model;
+			ArrayList models=new ArrayList();
 			string path2=path+"\\";
 			
 			
 			carDirs1=getCarDirs(path2);
 			for(int i=0; i<carDirs1.Count; ++i) {
-				modelname=new model(carDirs1[i].ToString());
+				model=new model(carDirs1[i].ToString());
 				string modelFiles=path+@"\"+carDirs1[i].ToString()+@"\";
 				carDirs2=getCarDirs(modelFiles);
 				for(int j=0; j<carDirs2.Count; ++j) {
-					teamname=new team(carDirs2[j].ToString());
+					team=new team(carDirs2[j].ToString());
 					string teamFiles=modelFiles+carDirs2[j]+@"\";
-					teamname.cars=getCarFiles2(teamFiles);
-					modelname.teams.Add(teamname);
+					team.cars=getCarFiles2(teamFiles);
+					model.teams.Add(team);
 				}
-				klasse.Add(modelname);
+				models.Add(model);
 			}
-			return klasse;
+			return models;
 			
 		}
 		
 		public Hashtable fillKlass2(string path) {
 			ArrayList carDirs1proj,carDirs2proj;
-			team teamname;
+			team team;
 			int i;
 			ArrayList carFiles;
-			model modelname;
-			ArrayList klasse;
+			model model;
+			ArrayList models;
 			Hashtable carList;
 			string carFilesProj;
-			klasse=new ArrayList();
+			models=new ArrayList();
 			carList=new Hashtable();
 			
 			string path2=path+"\\";
@@ -350,22 +350,22 @@ namespace LorlaTo
 			
 			carDirs1proj=getCarDirs(path2);
 			for(int modelcount=0; modelcount<carDirs1proj.Count; ++modelcount) {
-				modelname=new model(carDirs1proj[modelcount].ToString());
+				model=new model(carDirs1proj[modelcount].ToString());
 				string modelFiles=path+@"\"+carDirs1proj[modelcount].ToString()+@"\";
 				carDirs2proj=getCarDirs(modelFiles);
-				for(int classcount=0; classcount<carDirs2proj.Count; ++classcount) {
-					teamname=new team(carDirs2proj[classcount].ToString());
-					string teamFiles=modelFiles+carDirs2proj[classcount]+@"\";
+				for(int teamcount=0; teamcount<carDirs2proj.Count; ++teamcount) {
+					team=new team(carDirs2proj[teamcount].ToString());
+					string teamFiles=modelFiles+carDirs2proj[teamcount]+@"\";
 					carFiles=getCarFiles2(teamFiles);
-					teamname.cars=carFiles;
+					team.cars=carFiles;
 					for(i=0; i<carFiles.Count; ++i) {
-						carFilesProj=teamFiles+teamname.cars[i];
+						carFilesProj=teamFiles+team.cars[i];
 						// Two teams may hold a car file of the same name; the later path is kept.
-						carList[teamname.cars[i]]=carFilesProj;
+						carList[team.cars[i]]=carFilesProj;
 					}
-					modelname.teams.Add(teamname);
+					model.teams.Add(team);
 				}
-				klasse.Add(modelname);
+				models.Add(model);
 			}
 			return carList;
 			
@@ -472,57 +472,57 @@ namespace LorlaTo
 		private ArrayList getChecked() {
 			
 			
-			ArrayList klasse =new ArrayList();
+			ArrayList checkedCars =new ArrayList();
 			int i,j,k;
 			i=0;
 			j=0;
 			k=0;
 			
-			string installDir,teamname,carFull,treename;
+			string installDir,modelname,carFull,treename;
 			// Walks the three fixed class nodes GT, NGT and 24H in that order; the index picks the
 			// class folder below, so the tree must keep this order.
-			for(int modelcount=0; modelcount<3; ++modelcount) {
-				int nodecount=this.treeView1.Nodes[0].Nodes[modelcount].Nodes.Count;
+			for(int classcount=0; classcount<3; ++classcount) {
+				int nodecount=this.treeView1.Nodes[0].Nodes[classcount].Nodes.Count;
 				for(j=0; j<nodecount; ++j) {
-					treename=this.treeView1.Nodes[0].Nodes[modelcount].Nodes[j].ToString();
+					treename=this.treeView1.Nodes[0].Nodes[classcount].Nodes[j].ToString();
 					int index=treename.Length;
 					// TreeNode.ToString() returns "TreeNode: " plus the node text, which is ten
 					// characters, so Substring(10) recovers the bare text. Example: "TreeNode:
 					// Porsche" gives "Porsche".
-					teamname=treename.Substring(10,index-10);
+					modelname=treename.Substring(10,index-10);
 					installDir=this.readRegistry();
-					// Only the teamname taken from the model node is used here; the team segment
+					// Only the model name taken from the model node is used here; the team segment
 					// is added from the team node below, so the path ends as model\team\car under
 					// the class folder.
-					string teamPath=installDir+@"\GameData\Teams\GT\"+teamname+"\\";
-					if(modelcount==1) {
-						teamPath=installDir+@"\GameData\Teams\NGT\"+teamname+"\\";
-					} else if(modelcount==2) {
-						teamPath=installDir+@"\GameData\Teams\24H\"+teamname+"\\";
+					string modelPath=installDir+@"\GameData\Teams\GT\"+modelname+"\\";
+					if(classcount==1) {
+						modelPath=installDir+@"\GameData\Teams\NGT\"+modelname+"\\";
+					} else if(classcount==2) {
+						modelPath=installDir+@"\GameData\Teams\24H\"+modelname+"\\";
 					}
-						for(i=0; i<this.treeView1.Nodes[0].Nodes[modelcount].Nodes[j].Nodes.Count; ++i) {
-							for(k=0; k<this.treeView1.Nodes[0].Nodes[modelcount].Nodes[j].Nodes[i].Nodes.Count; ++k) {
+						for(i=0; i<this.treeView1.Nodes[0].Nodes[classcount].Nodes[j].Nodes.Count; ++i) {
+							for(k=0; k<this.treeView1.Nodes[0].Nodes[classcount].Nodes[j].Nodes[i].Nodes.Count; ++k) {
 							
-								if(this.treeView1.Nodes[0].Nodes[modelcount].Nodes[j].Nodes[i].Nodes[k].Checked) {
+								if(this.treeView1.Nodes[0].Nodes[classcount].Nodes[j].Nodes[i].Nodes[k].Checked) {
 							
-									string classname=this.treeView1.Nodes[0].Nodes[modelcount].Nodes[j].Nodes[i].ToString();
-									string carname=this.treeView1.Nodes[0].Nodes[modelcount].Nodes[j].Nodes[i].Nodes[k].ToString();
+									string teamname=this.treeView1.Nodes[0].Nodes[classcount].Nodes[j].Nodes[i].ToString();
+									string carname=this.treeView1.Nodes[0].Nodes[classcount].Nodes[j].Nodes[i].Nodes[k].ToString();
 									int carindex=carname.Length;
-									int classindex=classname.Length;
+									int teamindex=teamname.Length;
 									// The same ten-character "TreeNode: " prefix is stripped from
 									// both the car and the team node before building the path.
 									string carPart=carname.Substring(10,carindex-10);
-									string teamPart=classname.Substring(10,classindex-10);
-									carFull=teamPath+teamPart+"\\"+carPart;
+									string teamPart=teamname.Substring(10,teamindex-10);
+									carFull=modelPath+teamPart+"\\"+carPart;
 									this.getCarFiles2(carFull);
-									klasse.Add(carFull);
+									checkedCars.Add(carFull);
 									this.richTextBox1.Text=this.richTextBox1.Text+carFull+"\n";
 								}
 							}
 						}
 				}
 			}
-			return klasse;
+			return checkedCars;
 		}
 		
 		private String readRegistry() {
@@ -609,33 +609,33 @@ namespace LorlaTo
 		private ArrayList getTracks() {
 			string installDir=this.readRegistry();
 			int i;
-			string filename;
+			string locationName;
 			if(installDir!=null) {
-				string teamPath=installDir+@"\GameData\Locations\";
-				DirectoryInfo tracks=new DirectoryInfo(teamPath);
+				string locationsPath=installDir+@"\GameData\Locations\";
+				DirectoryInfo locations=new DirectoryInfo(locationsPath);
 				try{
 					// Returns an empty list when the install folder or Locations folder is missing
 					// or the listing fails.
-					if(tracks.Exists) {
-						ArrayList teams=new ArrayList(tracks.GetDirectories());
-						ArrayList teams2=new ArrayList();
+					if(locations.Exists) {
+						ArrayList locationDirs=new ArrayList(locations.GetDirectories());
+						ArrayList tracks=new ArrayList();
 						
-						for(i=0; i<teams.Count; ++i) {
+						for(i=0; i<locationDirs.Count; ++i) {
 							bool addToList=false;
-							filename=((DirectoryInfo)teams[i]).Name;
+							locationName=((DirectoryInfo)locationDirs[i]).Name;
 							// The "shared" folder is never listed as a track.
-							if(filename!="shared") {
-								DirectoryInfo tracks2=new DirectoryInfo(teamPath+@"\"+filename);
+							if(locationName!="shared") {
+								DirectoryInfo location=new DirectoryInfo(locationsPath+@"\"+locationName);
 								try {
-									if(tracks2.Exists) {
-										ArrayList teams3=new ArrayList(tracks2.GetDirectories());
-										for(int j=0; j<teams3.Count; ++j) {
-											string filename2=((DirectoryInfo)teams3[j]).Name;
+									if(location.Exists) {
+										ArrayList trackDirs=new ArrayList(location.GetDirectories());
+										for(int j=0; j<trackDirs.Count; ++j) {
+											string trackName=((DirectoryInfo)trackDirs[j]).Name;
 											// Each subfolder of a location is listed as a track,
 											// except "Comments". A location with no other
 											// subfolders is listed under its own name.
-											if(filename2!="Comments") {
-												teams2.Add(filename2);
+											if(trackName!="Comments") {
+												tracks.Add(trackName);
 												addToList=true;
 											}
 										}
@@ -645,12 +645,12 @@ namespace LorlaTo
 									Console.WriteLine("The process failed: {0}", e2);
 								}
 								if(addToList==false) {
-									teams2.Add(filename);
+									tracks.Add(locationName);
 								}
 							}
-							System.Console.WriteLine("streng = "+filename);
+							System.Console.WriteLine("streng = "+locationName);
 						}
-						return teams2;
+						return tracks;
 					}
 				} catch(Exception e)
 				{
@@ -660,23 +660,23 @@ namespace LorlaTo
 			return new ArrayList();
 		}
 		
-		private ArrayList getCarDirs(string instDir) {
+		private ArrayList getCarDirs(string path) {
 			
 			int i;
-			string filename;
+			string name;
 
-			DirectoryInfo di=new DirectoryInfo(instDir);
+			DirectoryInfo di=new DirectoryInfo(path);
 			try{
 				// Returns an empty list when the folder does not exist or the listing fails.
 				if(di.Exists) {
-					ArrayList teams=new ArrayList(di.GetDirectories());
-					ArrayList teams2=new ArrayList();
-					for(i=0; i<teams.Count; ++i) {
-						filename=((DirectoryInfo)teams[i]).Name;
-						teams2.Add(filename);
-						System.Console.WriteLine("streng = "+filename);
+					ArrayList subdirs=new ArrayList(di.GetDirectories());
+					ArrayList names=new ArrayList();
+					for(i=0; i<subdirs.Count; ++i) {
+						name=((DirectoryInfo)subdirs[i]).Name;
+						names.Add(name);
+						System.Console.WriteLine("streng = "+name);
 					}
-					return teams2;
+					return names;
 				}
 			} catch(Exception e) {
 				Console.WriteLine("The process failed: {0}", e);
