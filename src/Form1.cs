@@ -753,7 +753,7 @@ namespace LorlaTo
 			// Rebuilds the list with the selected track one place higher, then reloads the list
 			// box. Needs a selection above index 0, which button2_Click checks.
 			int i=this.addedTracks.SelectedIndex;
-			string temp1=this.addedTracks.Items[i].ToString();
+			string selected=this.addedTracks.Items[i].ToString();
 			for(n=0; n<this.addedTracks.Items.Count; ++n) {
 				if(this.addedTracks.SelectedIndex==n && n>0) {
 					this.richTextBox1.Text=this.richTextBox1.Text+"\n"+
@@ -761,7 +761,7 @@ namespace LorlaTo
 					this.addedTracks.Items[this.addedTracks.SelectedIndex].ToString();
 					// Inserting at i-1 puts the selected track ahead of the entry already copied
 					// at that spot. Example: A,B,C with C selected gives A,C,B.
-					addedTracks.Insert(i-1, temp1);
+					addedTracks.Insert(i-1, selected);
 				} else {
 					addedTracks.Add(this.addedTracks.Items[n].ToString());
 				}
@@ -773,7 +773,7 @@ namespace LorlaTo
 			int n;
 			ArrayList addedTracks=new ArrayList();
 			int i=this.addedTracks.SelectedIndex;
-			string temp1=this.addedTracks.Items[i].ToString();
+			string selected=this.addedTracks.Items[i].ToString();
 			for(n=0; n<this.addedTracks.Items.Count; ++n) {
 				if(this.addedTracks.SelectedIndex==n && n<this.addedTracks.Items.Count) {
 					this.richTextBox1.Text=this.richTextBox1.Text+"\n"+
@@ -785,7 +785,7 @@ namespace LorlaTo
 			}
 			// The selected track is skipped in the loop, then inserted one place later. Example:
 			// A,B,C with A selected gives B,A,C. Needs a selection that is not the last entry.
-			addedTracks.Insert(i+1,temp1);
+			addedTracks.Insert(i+1,selected);
 			this.writeArrayList(addedTracks);
 			this.addTracks(addedTracks);
 		}
@@ -793,9 +793,9 @@ namespace LorlaTo
 		private void addNonTrack() {
 			// Moves the selected track from the list not added to the added list; button5_Click
 			// makes sure an item is selected.
-			string temp=this.nonaddedTracks.SelectedItem.ToString();
-			this.addedTracks.Items.Add(temp);
-			this.nonaddedTracks.Items.Remove(temp);
+			string track=this.nonaddedTracks.SelectedItem.ToString();
+			this.addedTracks.Items.Add(track);
+			this.nonaddedTracks.Items.Remove(track);
 		}
 		
 		private void initValues() {
@@ -960,8 +960,8 @@ namespace LorlaTo
 			}
 			string installDir=this.readRegistry();
 			// The icon is copied to GameData as the season code followed by "Icon.tga".
-			string end=installDir+@"\GameData\"+gdbCode+"Icon.tga";
-			this.richTextBox1.Text=this.richTextBox1.Text+"\n"+end;
+			string target=installDir+@"\GameData\"+gdbCode+"Icon.tga";
+			this.richTextBox1.Text=this.richTextBox1.Text+"\n"+target;
 			try {
                 // Opening the source and closing it at once makes a missing or locked file fail
                 // before the old icon is deleted.
@@ -970,9 +970,9 @@ namespace LorlaTo
 			
 				// The target is deleted first so the copy without overwrite can succeed; any error
 				// is shown in the debug box.
-				File.Delete(end);
-				File.Copy(imageFile, end);
-				File.Copy(imageFile, end, true);
+				File.Delete(target);
+				File.Copy(imageFile, target);
+				File.Copy(imageFile, target, true);
             
 			
 				Console.WriteLine("The second Copy operation succeeded, " +
@@ -2431,52 +2431,51 @@ namespace LorlaTo
 
 		private void button1_Click_1(object sender, System.EventArgs e)
 		{
-			// Despite its name, failed stays true while all checks pass and is set false on the
-			// first error, so only one message shows.
-			bool failed=true;
-			string carCode=textBox2.Text;
-			if(carCode=="") {
+			// passed is set false on the first error, so only one message shows.
+			bool passed=true;
+			string code=textBox2.Text;
+			if(code=="") {
 				MessageBox.Show("You must enter a season code.", "GDB Code Entry Error",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				failed=false;
+				passed=false;
 			}
-			if(textBox1.Text=="" && failed==true) {
+			if(textBox1.Text=="" && passed==true) {
 				MessageBox.Show("You must enter a season name.", "Season Name Entry Error",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				failed=false;
+				passed=false;
 			}
-			string carCode2;
-			string photoPath=textBox3.Text;
-			if(photoPath=="" && failed==true) {
+			string gdbCode;
+			string iconPath=textBox3.Text;
+			if(iconPath=="" && passed==true) {
 				MessageBox.Show("You must choose a season icon.", "Season Icon Selection Error",
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				failed=false;
+				passed=false;
 			}
-			// The track and car lists are read before the check on failed, so getChecked and
+			// The track and car lists are read before the check on passed, so getChecked and
 			// getCheckedTracks2 write to the debug box even when an earlier check has failed.
-			Hashtable carList=this.getCheckedTracks();
-			ArrayList isChecked2=this.getCheckedTracks2();
-			ArrayList isChecked=this.getChecked();
-			if(failed==true) {
+			Hashtable trackList=this.getCheckedTracks();
+			ArrayList tracks=this.getCheckedTracks2();
+			ArrayList cars=this.getChecked();
+			if(passed==true) {
 				// At least two tracks and three checked cars are required before any files are
 				// written.
-				if(isChecked2.Count<2) {
+				if(tracks.Count<2) {
 					MessageBox.Show("You must add at least two tracks.", "Track Selection Error",
 						MessageBoxButtons.OK, MessageBoxIcon.Warning);
-					failed=false;
-				} else if(isChecked.Count<3) {
+					passed=false;
+				} else if(cars.Count<3) {
 					MessageBox.Show("You must select at least three cars.", "Car Selection Error",
 						MessageBoxButtons.OK, MessageBoxIcon.Warning);
-					failed=false;
+					passed=false;
 				}
 			}
 			// The trimmed code tags car files, names the season file and names the icon.
-			carCode2=carCode.Trim();
-			if(failed==true) {
+			gdbCode=code.Trim();
+			if(passed==true) {
 				// Car files are tagged first, then the season is written, then the icon is copied.
-				this.touchCarFiles2(isChecked, carCode2, carList);
-				this.generateGDB(isChecked2, carCode2);
-				copyFile(photoPath, carCode2);
+				this.touchCarFiles2(cars, gdbCode, trackList);
+				this.generateGDB(tracks, gdbCode);
+				copyFile(iconPath, gdbCode);
 			}
 		}
 
@@ -2533,9 +2532,9 @@ namespace LorlaTo
 			// Moves the selected added track back to the tracks not added, as addNonTrack does
 			// the other way.
 			if(this.addedTracks.SelectedIndex>-1) {
-				string temp=this.addedTracks.SelectedItem.ToString();
-				this.nonaddedTracks.Items.Add(temp);
-				this.addedTracks.Items.Remove(temp);
+				string track=this.addedTracks.SelectedItem.ToString();
+				this.nonaddedTracks.Items.Add(track);
+				this.addedTracks.Items.Remove(track);
 			}
 		}
 
