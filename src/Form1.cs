@@ -182,7 +182,7 @@ namespace LorlaTo
 				ArrayList allCars;
 				string teamsPath=installDir+@"\GameData\Teams\";
 				allCars=this.getAllCars(teamsPath);
-				this.addNodes2(allCars);
+				this.addNodes(allCars);
 				this.addTracks2(this.getTracks());
 			}
 		}
@@ -221,7 +221,7 @@ namespace LorlaTo
 			return allCars;
 		}
 		
-		public void touchCarFiles2(ArrayList carFiles, string gdbCode, Hashtable trackList) {
+		public void touchCarFiles(ArrayList carFiles, string gdbCode, Hashtable trackList) {
 			for(int i=0; i<carFiles.Count; ++i) {
 				updateCarFile(carFiles[i].ToString(), gdbCode, trackList);
 			}
@@ -398,7 +398,7 @@ namespace LorlaTo
 			this.nonaddedTracks.Show();
 			this.richTextBox1.Text=this.richTextBox1.Text+"\n"+"show";
 		}
-		private void addNodes2(ArrayList allCars) {
+		private void addNodes(ArrayList allCars) {
 			team team;
 			model model;
 			int i,j,k;
@@ -2473,7 +2473,7 @@ namespace LorlaTo
 			gdbCode=code.Trim();
 			if(passed==true) {
 				// Car files are tagged first, then the season is written, then the icon is copied.
-				this.touchCarFiles2(cars, gdbCode, trackList);
+				this.touchCarFiles(cars, gdbCode, trackList);
 				this.generateGDB(tracks, gdbCode);
 				copyFile(iconPath, gdbCode);
 			}
