@@ -491,9 +491,8 @@ namespace LorlaTo
 					// Porsche" gives "Porsche".
 					modelname=treename.Substring(10,index-10);
 					installDir=this.readRegistry();
-					// Only the model name taken from the model node is used here; the team segment
-					// is added from the team node below, so the path ends as model\team\car under
-					// the class folder.
+					// The model name comes from the model node; the team segment is added from the
+					// team node below, so the path ends as model\team\car under the class folder.
 					string modelPath=installDir+@"\GameData\Teams\GT\"+modelname+"\\";
 					if(classcount==1) {
 						modelPath=installDir+@"\GameData\Teams\NGT\"+modelname+"\\";
